@@ -688,8 +688,9 @@ namespace DotNetTestApp
             {
 				return;
 			}
-			// Reduce the button index by any separators.
-			for (int i = 0; i <= Index; i++) 
+			// Reduce the button index by the separators before the button, counting down so that
+			// the decrements leave the loop's bound alone.
+			for (int i = Index - 1; i >= 0; i--) 
 			{
 				if (tb_Toolbar.Buttons[i].Style == ToolBarButtonStyle.Separator) 
 				{
