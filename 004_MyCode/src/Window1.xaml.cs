@@ -75,7 +75,7 @@ namespace MyCode
         }
     }
     [Serializable]
-    class Helper
+    class Helper : MarshalByRefObject
     {
         public Helper()
         {
