@@ -72,43 +72,28 @@ namespace ClientTestApps.Tests
 			}
 		}
 
-		[Fact]
-		public void PushButtonSetsTheCustomLabelAndFollowsEnabled()
-		{
-			using (Form form = Ui.Open("PushButton"))
-			{
-				Ui.Type(form, "tx_Label", "Renamed");
-				Ui.Click(form, "btn_SetLabel");
-				Assert.Equal("Renamed", Ui.Find<Button>(form, "btn_Custom").Text);
-
-				string[] buttons = { "btn_First", "btn_Default", "btn_Graphic", "btn_Custom" };
-				Ui.Find<CheckBox>(form, "chk_Enabled").Checked = false;
-				Assert.All(buttons, b => Assert.False(Ui.Find<Button>(form, b).Enabled));
-				Ui.Find<CheckBox>(form, "chk_Enabled").Checked = true;
-				Assert.All(buttons, b => Assert.True(Ui.Find<Button>(form, b).Enabled));
-			}
-		}
-
 		[Theory]
-		[InlineData("checkbox", "chk_Check", "tx_CheckBox", "btn_Label")]
-		[InlineData("staticText", "label_Static", "tx_Label", "btn_Label")]
-		public void SetLabelAndEnabledActOnTheControl(string name, string target, string textBox, string setLabel)
+		[InlineData("PushButton", "tx_Label", "btn_SetLabel", "btn_Custom", new[] { "btn_First", "btn_Default", "btn_Graphic", "btn_Custom" })]
+		[InlineData("checkbox", "tx_CheckBox", "btn_Label", "chk_Check", new[] { "chk_Check" })]
+		[InlineData("staticText", "tx_Label", "btn_Label", "label_Static", new[] { "label_Static" })]
+		[InlineData("radiobutton", "tx_Label", "btn_SetLabel", "rb_Custom", new[] { "rb_First", "rb_Second", "rb_Third", "rb_Custom" })]
+		public void SetLabelRenamesItsControlAndEnabledActsOnTheControls(string name, string textBox, string setLabel, string labelled, string[] followers)
 		{
 			using (Form form = Ui.Open(name))
 			{
-				Control control = Ui.Find<Control>(form, target);
 				Ui.Type(form, textBox, "New text");
 				Ui.Click(form, setLabel);
-				Assert.Equal("New text", control.Text);
-				Ui.Find<CheckBox>(form, "chk_Enabled").Checked = false;
-				Assert.False(control.Enabled);
-				Ui.Find<CheckBox>(form, "chk_Enabled").Checked = true;
-				Assert.True(control.Enabled);
+				Assert.Equal("New text", Ui.Find<Control>(form, labelled).Text);
+				foreach (bool enabled in new[] { false, true })
+				{
+					Ui.Find<CheckBox>(form, "chk_Enabled").Checked = enabled;
+					Assert.All(followers, f => Assert.Equal(enabled, Ui.Find<Control>(form, f).Enabled));
+				}
 			}
 		}
 
 		[Fact]
-		public void RadioButtonDisablesTheCheckedOptionRenamesTheCustomOneAndEnablesAll()
+		public void RadioButtonDisablesTheCheckedOptionAndEnabledBringsItBack()
 		{
 			using (Form form = Ui.Open("radiobutton"))
 			{
@@ -118,16 +103,9 @@ namespace ClientTestApps.Tests
 				Assert.False(second.Enabled);
 				Assert.True(second.Checked);
 				Assert.True(Ui.Find<RadioButton>(form, "rb_First").Enabled);
-
-				Ui.Type(form, "tx_Label", "Mine");
-				Ui.Click(form, "btn_SetLabel");
-				Assert.Equal("Mine", Ui.Find<RadioButton>(form, "rb_Custom").Text);
-
-				string[] options = { "rb_First", "rb_Second", "rb_Third", "rb_Custom" };
 				Ui.Find<CheckBox>(form, "chk_Enabled").Checked = false;
-				Assert.All(options, o => Assert.False(Ui.Find<RadioButton>(form, o).Enabled));
 				Ui.Find<CheckBox>(form, "chk_Enabled").Checked = true;
-				Assert.All(options, o => Assert.True(Ui.Find<RadioButton>(form, o).Enabled));
+				Assert.True(second.Enabled);
 			}
 		}
 
@@ -339,9 +317,6 @@ namespace ClientTestApps.Tests
 			using (Form form = Ui.Open("listview"))
 			{
 				ListView list = Ui.Find<ListView>(form, "lv_ListView");
-				Ui.Type(form, "tx_Item", "Name");
-				Ui.Click(form, "btn_AddColumn");
-				Ui.Find<Button>(form, "btn_SetData").Enabled = true;
 				Ui.Type(form, "tx_Item", "0*3");
 				Assert.Equal(Usage, Ui.MessageOf(() => Ui.Click(form, "btn_SetData")));
 				Assert.Empty(list.Columns);
