@@ -30,7 +30,7 @@ namespace WPF_TestApplication
 				Shutdown(1);
 				return;
 			}
-			Window window = screen as Window ?? new Window { Title = name, Content = screen, SizeToContent = SizeToContent.WidthAndHeight };
+			Window window = screen as Window ?? new Window { Title = name, Content = screen };
 			window.Show();
 		}
 
