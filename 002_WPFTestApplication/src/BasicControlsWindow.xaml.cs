@@ -294,7 +294,8 @@ namespace WPF_TestApplication
 
         /// <summary>
         /// Checking and setting the flag before MoveButton means a second click while the button
-        /// travels returns at once.
+        /// travels returns at once. MoveButton runs on a background thread, so the UI thread keeps
+        /// rendering each step and handling clicks while the button travels.
         /// </summary>
         private void OnMovingButtonClick(object sender, RoutedEventArgs e)
         {
@@ -303,7 +304,7 @@ namespace WPF_TestApplication
                 return;
             }
             _isButtonMoving = true;
-            MoveButton();
+            new Thread(MoveButton) {IsBackground=true}.Start();
         }
 
         /// <summary>
