@@ -64,7 +64,17 @@ namespace MyCode
 
         void OnOK(object sender, EventArgs e)
         {
-            this.DialogResult = true;
+            try
+            {
+                // Reading Person parses the date, so a bad day, year or date is reported here and
+                // the dialog stays open, instead of throwing in the caller after it closes.
+                Person person = Person;
+                this.DialogResult = true;
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentOutOfRangeException)
+            {
+                MessageBox.Show(this, ex.Message, Title);
+            }
         }
     }
     public class Person : IComparable<Person>
