@@ -81,6 +81,12 @@ namespace MyCode
         {
             WindowCreator.CreateWindow();
         }
+        // A null lease never runs out, so the first domain's proxy still reaches this object, and
+        // CloseWindow still closes the window, however long the second window stays open.
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
         public void CloseWindow()
         {
             WindowCreator.DestroyWindow();
