@@ -71,8 +71,8 @@ namespace WPF_TestApplication
         private void InitializePropertyValues()
         {
             // Volume slider spans 0 to 1; speed spans 0 to 2, with 1 normal.
-            myMediaElement.Volume = (double)this.volumeSlider.Value;
-            myMediaElement.SpeedRatio = (double)this.speedRatioSlider.Value;
+            myMediaElement.Volume = this.volumeSlider.Value;
+            myMediaElement.SpeedRatio = this.speedRatioSlider.Value;
         }
     }
 }
